@@ -1,0 +1,1 @@
+<%@ WebHandler Class="_383164_UploadExample.Web.UserUploadHandler" %>
